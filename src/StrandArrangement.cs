@@ -1,0 +1,6 @@
+namespace BridgeData
+{
+    public class StrandArrangement
+    {
+    }
+}
